@@ -65,10 +65,9 @@ public class GlobalManager : MonoBehaviour
         var ex = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRoot_Public_Static_Transform_0, IntPtr.Zero, null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        IntPtr intPtr2 = intPtr;
         // Each call wraps the pointer in a new Transform, so two calls never return the same
         // managed instance. Don't compare results by reference.
-        return (intPtr2 == IntPtr.Zero) ? null : new Transform(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new Transform(intPtr);
     }
 
     public unsafe static IGlobal GlobalMain
@@ -80,10 +79,9 @@ public class GlobalManager : MonoBehaviour
             var ex = IntPtr.Zero;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GlobalMain_Public_Static_get_IGlobal_0, IntPtr.Zero, null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            IntPtr intPtr2 = intPtr;
             // The wrapper is always the base IGlobal, even when the native object is a subclass.
             // Reaching subclass members needs a cast through the interop layer.
-            return (intPtr2 == IntPtr.Zero) ? null : new IGlobal(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : new IGlobal(intPtr);
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 291335, XrefRangeStart = 291332, MetadataInitFlagRva = 53685435L, MetadataInitTokenRva = 41096740L)]
